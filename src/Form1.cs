@@ -3,6 +3,14 @@ namespace WindowsApplication1 {
 	using System.Drawing;
 	using System.Windows.Forms;
 public partial class Form1 : System.Windows.Forms.Form {
+		// L: the ×10 step; N, O: the band buttons' 1st band and first two bands; W, X: the same for the number-colour picker
+		private int L = 10;
+		private int N, O, W, X;
+		// S, Y: the two results; Q, R: the gray and white multipliers, in double so that O * Q cannot overflow
+		private double S, Y, Q = 100000000, R = 1000000000;
+		// T, U, V: the tolerance texts
+		private string T, U, V;
+
 		// Clear Bands
 		private void Button51_Click(object sender, System.EventArgs e)
 		{
@@ -376,6 +384,11 @@ public partial class Form1 : System.Windows.Forms.Form {
             this.AboutToolStripMenuItem.Text = "About";
             this.Text = "Ohm's Calculator";
 		 }
+
+		private void SalirToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			this.Close();
+		}
 		
 		private void PictureBox1_Click_1(object sender, System.EventArgs e)
 		{
