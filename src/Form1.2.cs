@@ -620,6 +620,8 @@ namespace WindowsApplication1
             }
             TextBox6.Text = Conversions.ToString(Conversions.ToDouble(TextBox4.Text) / Conversions.ToDouble(TextBox5.Text));
             TextBox7.Text = Conversions.ToString(Conversions.ToDouble(TextBox4.Text) * Conversions.ToDouble(TextBox5.Text));
+            TextBox4.ReadOnly = true;
+            TextBox5.ReadOnly = true;
             TextBox6.ReadOnly = true;
             TextBox7.ReadOnly = true;
         }
