@@ -499,11 +499,15 @@ namespace WindowsApplication1
 
         private void Button34_Click_2(object sender, EventArgs e)
         {
+            // X and Y are worked out when their own box changes; work them out again from the boxes as they stand now
+            ComboBox2_SelectedIndexChanged_1(sender, e);
+            ComboBox3_SelectedIndexChanged_1(sender, e);
             TextBox3.Text = Conversions.ToString(Y);
         }
 
         private void Button31_Click_2(object sender, EventArgs e)
         {
+            PictureBox33.Hide();
             PictureBox32.Show();
             if (Operators.CompareString(Button31.Text, "Oro", false) == 0)
             {
@@ -519,6 +523,7 @@ namespace WindowsApplication1
 
         private void Button32_Click_2(object sender, EventArgs e)
         {
+            PictureBox32.Hide();
             PictureBox33.Show();
             if (Operators.CompareString(Button32.Text, "Plateado", false) == 0)
             {
@@ -583,43 +588,46 @@ namespace WindowsApplication1
             {
                 firstStep = 0;
             }
-            if (firstStep <= 0)
+            if (firstStep == 0)
             {
                 TextBox4.Text = Conversions.ToString(Math.Sqrt(Conversions.ToDouble(TextBox7.Text) * Conversions.ToDouble(TextBox6.Text)));
                 TextBox5.Text = Conversions.ToString(Math.Sqrt(Conversions.ToDouble(TextBox7.Text) / Conversions.ToDouble(TextBox6.Text)));
                 TextBox4.ReadOnly = true;
                 TextBox5.ReadOnly = true;
             }
-            if (firstStep <= 1)
+            if (firstStep == 1)
             {
                 TextBox4.Text = Conversions.ToString(Conversions.ToDouble(TextBox7.Text) / Conversions.ToDouble(TextBox5.Text));
                 TextBox6.Text = Conversions.ToString(Conversions.ToDouble(TextBox7.Text) / Math.Pow(Conversions.ToDouble(TextBox5.Text), 2.0));
                 TextBox4.ReadOnly = true;
                 TextBox6.ReadOnly = true;
             }
-            if (firstStep <= 2)
+            if (firstStep == 2)
             {
                 TextBox4.Text = Conversions.ToString(Conversions.ToDouble(TextBox6.Text) * Conversions.ToDouble(TextBox5.Text));
                 TextBox7.Text = Conversions.ToString(Conversions.ToDouble(TextBox6.Text) * Math.Pow(Conversions.ToDouble(TextBox5.Text), 2.0));
                 TextBox4.ReadOnly = true;
                 TextBox7.ReadOnly = true;
             }
-            if (firstStep <= 3)
+            if (firstStep == 3)
             {
                 TextBox5.Text = Conversions.ToString(Conversions.ToDouble(TextBox7.Text) / Conversions.ToDouble(TextBox4.Text));
                 TextBox6.Text = Conversions.ToString(Math.Pow(Conversions.ToDouble(TextBox4.Text), 2.0) / Conversions.ToDouble(TextBox7.Text));
                 TextBox5.ReadOnly = true;
                 TextBox6.ReadOnly = true;
             }
-            if (firstStep <= 4)
+            if (firstStep == 4)
             {
                 TextBox5.Text = Conversions.ToString(Conversions.ToDouble(TextBox4.Text) / Conversions.ToDouble(TextBox6.Text));
                 TextBox7.Text = Conversions.ToString(Math.Pow(Conversions.ToDouble(TextBox4.Text), 2.0) / Conversions.ToDouble(TextBox6.Text));
                 TextBox5.ReadOnly = true;
                 TextBox7.ReadOnly = true;
             }
-            TextBox6.Text = Conversions.ToString(Conversions.ToDouble(TextBox4.Text) / Conversions.ToDouble(TextBox5.Text));
-            TextBox7.Text = Conversions.ToString(Conversions.ToDouble(TextBox4.Text) * Conversions.ToDouble(TextBox5.Text));
+            if (firstStep == 5)
+            {
+                TextBox6.Text = Conversions.ToString(Conversions.ToDouble(TextBox4.Text) / Conversions.ToDouble(TextBox5.Text));
+                TextBox7.Text = Conversions.ToString(Conversions.ToDouble(TextBox4.Text) * Conversions.ToDouble(TextBox5.Text));
+            }
             TextBox4.ReadOnly = true;
             TextBox5.ReadOnly = true;
             TextBox6.ReadOnly = true;

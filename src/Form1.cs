@@ -6,8 +6,8 @@ public partial class Form1 : System.Windows.Forms.Form {
 		// L: the ×10 step; N, O: the band buttons' 1st band and first two bands; W, X: the same for the number-colour picker
 		private int L = 10;
 		private int N, O, W, X;
-		// S, Y: the two results; Q, R: the gray and white multipliers, in double so that O * Q cannot overflow
-		private double S, Y, Q = 100000000, R = 1000000000;
+		// S, Y: the two results; M: the multiplier band's factor; Q, R: the gray and white multipliers, in double so that O * Q cannot overflow
+		private double S, Y, M, Q = 100000000, R = 1000000000;
 		// T, U, V: the tolerance texts
 		private string T, U, V;
 
@@ -844,6 +844,9 @@ public partial class Form1 : System.Windows.Forms.Form {
 		}
 		private void Button34_Click_1(object sender, System.EventArgs e)
 		{
+		 // X and Y are worked out when their own box changes; work them out again from the boxes as they stand now
+		 this.ComboBox2_SelectedIndexChanged(sender, e);
+		 this.ComboBox3_SelectedIndexChanged(sender, e);
 		 this.TextBox3.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Y);
 		}
 		
@@ -955,57 +958,60 @@ public partial class Form1 : System.Windows.Forms.Form {
 		}
 		private void Button30_Click_1(object sender, System.EventArgs e)
 		{
-            this.S = (checked(this.O * 1));
+            this.M = 1;
             this.PictureBox4.Show();
 		}
 		private void Button29_Click_1(object sender, System.EventArgs e)
 		{
-            this.S = (checked(this.O * this.L));
+            this.M = this.L;
             this.PictureBox7.Show();
 		}
 		private void Button28_Click_1(object sender, System.EventArgs e)
 		{
-            this.S = (checked(this.O * 100));
+            this.M = 100;
             this.PictureBox10.Show();
 		}
 		private void Button27_Click_1(object sender, System.EventArgs e)
 		{
-            this.S = (checked(this.O * 1000));
+            this.M = 1000;
             this.PictureBox13.Show();
 		}
 		private void Button22_Click_1(object sender, System.EventArgs e)
 		{
-            this.S = (checked(this.O * 10000));
+            this.M = 10000;
             this.PictureBox16.Show();
 		}
 		private void Button26_Click_1(object sender, System.EventArgs e)
 		{
-            this.S = (checked(this.O * 100000));
+            this.M = 100000;
             this.PictureBox19.Show();
 		}
 		private void Button25_Click_1(object sender, System.EventArgs e)
 		{
-            this.S = (checked(this.O * 1000000));
+            this.M = 1000000;
             this.PictureBox22.Show();
 		}
 		private void Button24_Click_1(object sender, System.EventArgs e)
 		{
-            this.S = (checked(this.O * 10000000));
+            this.M = 10000000;
             this.PictureBox25.Show();
 		}
 		private void Button23_Click_1(object sender, System.EventArgs e)
 		{
-            this.S = Convert.ToDouble(this.O * this.Q);
+            this.M = this.Q;
             this.PictureBox28.Show();
 		}
 		private void Button21_Click_1(object sender, System.EventArgs e)
 		{
-            this.S = Convert.ToDouble(this.O * this.R);
+            this.M = this.R;
             this.PictureBox31.Show();
 		}
 		
 		private void Button52_Click_1(object sender, System.EventArgs e)
 		{
+		 // the first two bands may have changed since the multiplier was chosen; O % L is the 2nd band's digit
+		 this.O = (checked(this.N * this.L + this.O % this.L));
+		 this.S = this.O * this.M;
 		 this.TextBox1.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(S);
 		 Label15.Text = "Ω";
 		}

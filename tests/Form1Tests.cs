@@ -97,6 +97,16 @@ namespace WindowsApplication1.Tests
         }
 
         [Fact]
+        public void BandButtons_ABandChosenAfterTheMultiplierCountsAtCalculate()
+        {
+            Click("Button27", "Button3", "Button14", "Button52");
+            Assert.Equal("27000", form.TextBox1.Text);
+
+            Click("Button2", "Button52");
+            Assert.Equal("17000", form.TextBox1.Text);
+        }
+
+        [Fact]
         public void Tolerance_WritesTheTextInTheWindowsLanguageAndShowsGoldOrSilver()
         {
             form.Button31.PerformClick();
@@ -154,6 +164,10 @@ namespace WindowsApplication1.Tests
             Assert.Equal("4700000000", form.TextBox3.Text);
             Assert.False(form.PictureBox13.Visible);
             Assert.True(form.PictureBox28.Visible);
+
+            form.ComboBox1.SelectedIndex = 2;
+            form.Button34.PerformClick();
+            Assert.Equal("2700000000", form.TextBox3.Text);
 
             form.Button37.PerformClick();
             Assert.Equal("", form.TextBox3.Text);
