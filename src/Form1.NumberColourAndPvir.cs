@@ -69,7 +69,7 @@ namespace WindowsApplication1
         {
             if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, 0, false))
             {
-                W = 0;
+                PickedFirstDigit = 0;
                 PictureBox5.Hide();
                 PictureBox8.Hide();
                 PictureBox11.Hide();
@@ -83,7 +83,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, 1, false))
             {
-                W = 1;
+                PickedFirstDigit = 1;
                 PictureBox8.Hide();
                 PictureBox11.Hide();
                 PictureBox14.Hide();
@@ -97,7 +97,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, 2, false))
             {
-                W = 2;
+                PickedFirstDigit = 2;
                 PictureBox5.Hide();
                 PictureBox11.Hide();
                 PictureBox14.Hide();
@@ -111,7 +111,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, 3, false))
             {
-                W = 3;
+                PickedFirstDigit = 3;
                 PictureBox5.Hide();
                 PictureBox8.Hide();
                 PictureBox14.Hide();
@@ -125,7 +125,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, 4, false))
             {
-                W = 4;
+                PickedFirstDigit = 4;
                 PictureBox5.Hide();
                 PictureBox8.Hide();
                 PictureBox11.Hide();
@@ -139,7 +139,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, 5, false))
             {
-                W = 5;
+                PickedFirstDigit = 5;
                 PictureBox5.Hide();
                 PictureBox8.Hide();
                 PictureBox11.Hide();
@@ -153,7 +153,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, 6, false))
             {
-                W = 6;
+                PickedFirstDigit = 6;
                 PictureBox5.Hide();
                 PictureBox8.Hide();
                 PictureBox11.Hide();
@@ -167,7 +167,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, 7, false))
             {
-                W = 7;
+                PickedFirstDigit = 7;
                 PictureBox5.Hide();
                 PictureBox8.Hide();
                 PictureBox11.Hide();
@@ -181,7 +181,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, 8, false))
             {
-                W = 8;
+                PickedFirstDigit = 8;
                 PictureBox5.Hide();
                 PictureBox8.Hide();
                 PictureBox11.Hide();
@@ -195,7 +195,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, 9, false))
             {
-                W = 9;
+                PickedFirstDigit = 9;
                 PictureBox5.Hide();
                 PictureBox8.Hide();
                 PictureBox11.Hide();
@@ -213,7 +213,7 @@ namespace WindowsApplication1
         {
             if (Operators.ConditionalCompareObjectEqual(ComboBox2.SelectedItem, 0, false))
             {
-                X = checked(W * L);
+                PickedFirstTwoDigits = checked(PickedFirstDigit * Ten);
                 PictureBox6.Hide();
                 PictureBox9.Hide();
                 PictureBox12.Hide();
@@ -227,7 +227,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox2.SelectedItem, 1, false))
             {
-                X = checked(W * L + 1);
+                PickedFirstTwoDigits = checked(PickedFirstDigit * Ten + 1);
                 PictureBox9.Hide();
                 PictureBox12.Hide();
                 PictureBox15.Hide();
@@ -241,7 +241,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox2.SelectedItem, 2, false))
             {
-                X = checked(W * L + 2);
+                PickedFirstTwoDigits = checked(PickedFirstDigit * Ten + 2);
                 PictureBox6.Hide();
                 PictureBox12.Hide();
                 PictureBox15.Hide();
@@ -255,7 +255,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox2.SelectedItem, 3, false))
             {
-                X = checked(W * L + 3);
+                PickedFirstTwoDigits = checked(PickedFirstDigit * Ten + 3);
                 PictureBox6.Hide();
                 PictureBox9.Hide();
                 PictureBox15.Hide();
@@ -269,7 +269,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox2.SelectedItem, 4, false))
             {
-                X = checked(W * L + 4);
+                PickedFirstTwoDigits = checked(PickedFirstDigit * Ten + 4);
                 PictureBox3.Hide();
                 PictureBox6.Hide();
                 PictureBox9.Hide();
@@ -283,7 +283,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox2.SelectedItem, 5, false))
             {
-                X = checked(W * L + 5);
+                PickedFirstTwoDigits = checked(PickedFirstDigit * Ten + 5);
                 PictureBox6.Hide();
                 PictureBox9.Hide();
                 PictureBox12.Hide();
@@ -297,7 +297,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox2.SelectedItem, 6, false))
             {
-                X = checked(W * L + 6);
+                PickedFirstTwoDigits = checked(PickedFirstDigit * Ten + 6);
                 PictureBox6.Hide();
                 PictureBox9.Hide();
                 PictureBox12.Hide();
@@ -311,7 +311,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox2.SelectedItem, 7, false))
             {
-                X = checked(W * L + 7);
+                PickedFirstTwoDigits = checked(PickedFirstDigit * Ten + 7);
                 PictureBox6.Hide();
                 PictureBox9.Hide();
                 PictureBox12.Hide();
@@ -325,7 +325,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox2.SelectedItem, 8, false))
             {
-                X = checked(W * L + 8);
+                PickedFirstTwoDigits = checked(PickedFirstDigit * Ten + 8);
                 PictureBox6.Hide();
                 PictureBox9.Hide();
                 PictureBox12.Hide();
@@ -339,7 +339,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox2.SelectedItem, 9, false))
             {
-                X = checked(W * L + 9);
+                PickedFirstTwoDigits = checked(PickedFirstDigit * Ten + 9);
                 PictureBox6.Hide();
                 PictureBox9.Hide();
                 PictureBox12.Hide();
@@ -357,7 +357,7 @@ namespace WindowsApplication1
         {
             if (Operators.ConditionalCompareObjectEqual(ComboBox3.SelectedItem, 0, false))
             {
-                Y = checked(X * 1);
+                PickedResistance = checked(PickedFirstTwoDigits * 1);
                 PictureBox7.Hide();
                 PictureBox10.Hide();
                 PictureBox13.Hide();
@@ -371,7 +371,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox3.SelectedItem, 1, false))
             {
-                Y = checked(X * L);
+                PickedResistance = checked(PickedFirstTwoDigits * Ten);
                 PictureBox10.Hide();
                 PictureBox13.Hide();
                 PictureBox16.Hide();
@@ -385,7 +385,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox3.SelectedItem, 2, false))
             {
-                Y = checked(X * 100);
+                PickedResistance = checked(PickedFirstTwoDigits * 100);
                 PictureBox7.Hide();
                 PictureBox13.Hide();
                 PictureBox16.Hide();
@@ -399,7 +399,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox3.SelectedItem, 3, false))
             {
-                Y = checked(X * 1000);
+                PickedResistance = checked(PickedFirstTwoDigits * 1000);
                 PictureBox7.Hide();
                 PictureBox10.Hide();
                 PictureBox16.Hide();
@@ -413,7 +413,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox3.SelectedItem, 4, false))
             {
-                Y = checked(X * 10000);
+                PickedResistance = checked(PickedFirstTwoDigits * 10000);
                 PictureBox7.Hide();
                 PictureBox10.Hide();
                 PictureBox13.Hide();
@@ -427,7 +427,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox3.SelectedItem, 5, false))
             {
-                Y = checked(X * 100000);
+                PickedResistance = checked(PickedFirstTwoDigits * 100000);
                 PictureBox7.Hide();
                 PictureBox10.Hide();
                 PictureBox13.Hide();
@@ -441,7 +441,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox3.SelectedItem, 6, false))
             {
-                Y = checked(X * 1000000);
+                PickedResistance = checked(PickedFirstTwoDigits * 1000000);
                 PictureBox7.Hide();
                 PictureBox10.Hide();
                 PictureBox13.Hide();
@@ -455,7 +455,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox3.SelectedItem, 7, false))
             {
-                Y = checked(X * 10000000);
+                PickedResistance = checked(PickedFirstTwoDigits * 10000000);
                 PictureBox7.Hide();
                 PictureBox10.Hide();
                 PictureBox13.Hide();
@@ -469,7 +469,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox3.SelectedItem, 8, false))
             {
-                Y = Convert.ToDouble(Q * X);
+                PickedResistance = Convert.ToDouble(GrayMultiplier * PickedFirstTwoDigits);
                 PictureBox7.Hide();
                 PictureBox10.Hide();
                 PictureBox13.Hide();
@@ -483,7 +483,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox3.SelectedItem, 9, false))
             {
-                Y = Convert.ToDouble(R * X);
+                PickedResistance = Convert.ToDouble(WhiteMultiplier * PickedFirstTwoDigits);
                 PictureBox7.Hide();
                 PictureBox10.Hide();
                 PictureBox13.Hide();
@@ -499,10 +499,10 @@ namespace WindowsApplication1
 
         private void Button34_Click_2(object sender, EventArgs e)
         {
-            // X and Y are worked out when their own box changes; work them out again from the boxes as they stand now
+            // the first two digits and the value are worked out when their own box changes; work them out again from the boxes as they stand now
             ComboBox2_SelectedIndexChanged_1(sender, e);
             ComboBox3_SelectedIndexChanged_1(sender, e);
-            TextBox3.Text = Conversions.ToString(Y);
+            TextBox3.Text = Conversions.ToString(PickedResistance);
         }
 
         private void Button31_Click_2(object sender, EventArgs e)
@@ -511,13 +511,13 @@ namespace WindowsApplication1
             PictureBox32.Show();
             if (Operators.CompareString(Button31.Text, "Oro", false) == 0)
             {
-                T = "±5% de tolerancia";
-                TextBox2.Text = T;
+                GoldTolerance = "±5% de tolerancia";
+                TextBox2.Text = GoldTolerance;
             }
             else if (Operators.CompareString(Button31.Text, "Gold", false) == 0)
             {
-                T = "±5% of tolerance";
-                TextBox2.Text = T;
+                GoldTolerance = "±5% of tolerance";
+                TextBox2.Text = GoldTolerance;
             }
         }
 
@@ -527,13 +527,13 @@ namespace WindowsApplication1
             PictureBox33.Show();
             if (Operators.CompareString(Button32.Text, "Plateado", false) == 0)
             {
-                U = "±10% de tolerancia";
-                TextBox2.Text = U;
+                SilverTolerance = "±10% de tolerancia";
+                TextBox2.Text = SilverTolerance;
             }
             else if (Operators.CompareString(Button32.Text, "Silver", false) == 0)
             {
-                U = "±10% of tolerance";
-                TextBox2.Text = U;
+                SilverTolerance = "±10% of tolerance";
+                TextBox2.Text = SilverTolerance;
             }
         }
 
@@ -543,13 +543,13 @@ namespace WindowsApplication1
             PictureBox33.Hide();
             if (Operators.CompareString(Button33.Text, "Nada", false) == 0)
             {
-                V = "±20% de tolerancia";
-                TextBox2.Text = V;
+                NoBandTolerance = "±20% de tolerancia";
+                TextBox2.Text = NoBandTolerance;
             }
             else if (Operators.CompareString(Button33.Text, "None", false) == 0)
             {
-                V = "±20% of tolerance";
-                TextBox2.Text = V;
+                NoBandTolerance = "±20% of tolerance";
+                TextBox2.Text = NoBandTolerance;
             }
         }
 

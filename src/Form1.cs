@@ -3,13 +3,13 @@ namespace WindowsApplication1 {
 	using System.Drawing;
 	using System.Windows.Forms;
 public partial class Form1 : System.Windows.Forms.Form {
-		// L: the ×10 step; N, O: the band buttons' 1st band and first two bands; W, X: the same for the number-colour picker
-		private int L = 10;
-		private int N, O, W, X;
-		// S, Y: the two results; M: the multiplier band's factor; Q, R: the gray and white multipliers, in double so that O * Q cannot overflow
-		private double S, Y, M, Q = 100000000, R = 1000000000;
-		// T, U, V: the tolerance texts
-		private string T, U, V;
+		private int Ten = 10;
+		// the band buttons' 1st band and first two bands, and the same for the number-colour picker
+		private int FirstBand, FirstTwoBands, PickedFirstDigit, PickedFirstTwoDigits;
+		// double, so that FirstTwoBands * GrayMultiplier cannot overflow
+		private double Resistance, PickedResistance, Multiplier, GrayMultiplier = 100000000, WhiteMultiplier = 1000000000;
+		// the 4th band's tolerance texts
+		private string GoldTolerance, SilverTolerance, NoBandTolerance;
 
 		// Clear Bands
 		private void Button51_Click(object sender, System.EventArgs e)
@@ -55,47 +55,47 @@ public partial class Form1 : System.Windows.Forms.Form {
 
 		private void Button20_Click(object sender, System.EventArgs e)
 		{
-			this.O = (checked(this.N * this.L + 0));
+			this.FirstTwoBands = (checked(this.FirstBand * this.Ten + 0));
             this.PictureBox3.Show();
 		}
 		private void Button19_Click(object sender, System.EventArgs e)
 		{
-			this.O = (checked(this.N * this.L + 1));
+			this.FirstTwoBands = (checked(this.FirstBand * this.Ten + 1));
             this.PictureBox6.Show();
 		}
 		private void Button18_Click(object sender, System.EventArgs e)
 		{
-			this.O = (checked(this.N * this.L + 2));
+			this.FirstTwoBands = (checked(this.FirstBand * this.Ten + 2));
             this.PictureBox9.Show();
 		}
 		private void Button17_Click(object sender, System.EventArgs e)
 		{
-			this.O = (checked(this.N * this.L + 3));
+			this.FirstTwoBands = (checked(this.FirstBand * this.Ten + 3));
             this.PictureBox12.Show();
 		}
 		private void Button12_Click(object sender, System.EventArgs e)
 		{
-			this.O = (checked(this.N * this.L + 4));
+			this.FirstTwoBands = (checked(this.FirstBand * this.Ten + 4));
             this.PictureBox15.Show();
 		}
 		private void Button16_Click(object sender, System.EventArgs e)
 		{
-			this.O = (checked(this.N * this.L + 5));
+			this.FirstTwoBands = (checked(this.FirstBand * this.Ten + 5));
             this.PictureBox18.Show();
 		}
 		private void Button15_Click(object sender, System.EventArgs e)
 		{
-			this.O = (checked(this.N * this.L + 6));
+			this.FirstTwoBands = (checked(this.FirstBand * this.Ten + 6));
             this.PictureBox21.Show();
 		}
 		private void Button14_Click(object sender, System.EventArgs e)
 		{
-			this.O = (checked(this.N * this.L + 7));
+			this.FirstTwoBands = (checked(this.FirstBand * this.Ten + 7));
             this.PictureBox24.Show();
 		}
 		private void Button13_Click(object sender, System.EventArgs e)
 		{
-			this.O = (checked(this.N * this.L + 8));
+			this.FirstTwoBands = (checked(this.FirstBand * this.Ten + 8));
             this.PictureBox27.Show();
 		}
 		private void GroupBox2_Enter(object sender, System.EventArgs e)
@@ -103,57 +103,57 @@ public partial class Form1 : System.Windows.Forms.Form {
 		}
 		private void Button11_Click(object sender, System.EventArgs e)
 		{
-			this.O = (checked(this.N * this.L + 9));
+			this.FirstTwoBands = (checked(this.FirstBand * this.Ten + 9));
             this.PictureBox30.Show();
 		}
 		private void Button30_Click(object sender, System.EventArgs e)
 		{
-            this.S = (checked(this.O * 1));
+            this.Resistance = (checked(this.FirstTwoBands * 1));
             this.PictureBox4.Show();
 		}
 		private void Button29_Click(object sender, System.EventArgs e)
 		{
-            this.S = (checked(this.O * this.L));
+            this.Resistance = (checked(this.FirstTwoBands * this.Ten));
             this.PictureBox7.Show();
 		}
 		private void Button28_Click(object sender, System.EventArgs e)
 		{
-            this.S = (checked(this.O * 100));
+            this.Resistance = (checked(this.FirstTwoBands * 100));
             this.PictureBox10.Show();
 		}
 		private void Button27_Click(object sender, System.EventArgs e)
 		{
-            this.S = (checked(this.O * 1000));
+            this.Resistance = (checked(this.FirstTwoBands * 1000));
             this.PictureBox13.Show();
 		}
 		private void Button22_Click(object sender, System.EventArgs e)
 		{
-            this.S = (checked(this.O * 10000));
+            this.Resistance = (checked(this.FirstTwoBands * 10000));
             this.PictureBox16.Show();
 		}
 		private void Button26_Click(object sender, System.EventArgs e)
 		{
-            this.S = (checked(this.O * 100000));
+            this.Resistance = (checked(this.FirstTwoBands * 100000));
             this.PictureBox19.Show();
 		}
 		private void Button25_Click(object sender, System.EventArgs e)
 		{
-            this.S = (checked(this.O * 1000000));
+            this.Resistance = (checked(this.FirstTwoBands * 1000000));
             this.PictureBox22.Show();
 		}
 		private void Button24_Click(object sender, System.EventArgs e)
 		{
-            this.S = (checked(this.O * 10000000));
+            this.Resistance = (checked(this.FirstTwoBands * 10000000));
             this.PictureBox25.Show();
 		}
 		private void Button23_Click(object sender, System.EventArgs e)
 		{
-            this.S = Convert.ToDouble(this.O * Q);
+            this.Resistance = Convert.ToDouble(this.FirstTwoBands * GrayMultiplier);
             this.PictureBox28.Show();
 		}
 		private void Button21_Click(object sender, System.EventArgs e)
 		{
-            this.S = Convert.ToDouble(this.O * R);
+            this.Resistance = Convert.ToDouble(this.FirstTwoBands * WhiteMultiplier);
             this.PictureBox31.Show();
 		}
 		private void Button50_Click(object sender, System.EventArgs e)
@@ -219,14 +219,14 @@ public partial class Form1 : System.Windows.Forms.Form {
 		
 		private void Button52_Click(object sender, System.EventArgs e)
 		{
-		 this.TextBox1.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(S);
+		 this.TextBox1.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Resistance);
 		
 		}
 
 		private void Button31_Click_1(object sender, System.EventArgs e)
 		{
-            this.T = "±5% de tolerancia";
-			this.TextBox2.Text = T;
+            this.GoldTolerance = "±5% de tolerancia";
+			this.TextBox2.Text = GoldTolerance;
 		}
 		
 
@@ -235,8 +235,8 @@ public partial class Form1 : System.Windows.Forms.Form {
 
 		private void Button32_Click_1(object sender, System.EventArgs e)
 		{
-            this.U = "±10% de tolerancia";
-			this.TextBox2.Text = U;
+            this.SilverTolerance = "±10% de tolerancia";
+			this.TextBox2.Text = SilverTolerance;
 		}
 		
 		
@@ -395,8 +395,8 @@ public partial class Form1 : System.Windows.Forms.Form {
 		}
 		private void Button33_Click_1(object sender, System.EventArgs e)
 		{
-            this.V = "±20% de tolerancia";
-			this.TextBox2.Text = V;
+            this.NoBandTolerance = "±20% de tolerancia";
+			this.TextBox2.Text = NoBandTolerance;
 		}
 		
 		
@@ -414,7 +414,7 @@ public partial class Form1 : System.Windows.Forms.Form {
 		private void ComboBox1_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox1.SelectedItem, 0, false)) {
-                W = 0;				
+                PickedFirstDigit = 0;				
                 PictureBox5.Hide();
                 PictureBox8.Hide();
                 PictureBox11.Hide();
@@ -427,7 +427,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                 this.PictureBox2.Show();
 			} else {
 				if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox1.SelectedItem, 1, false)) {
-                    W = 1;					
+                    PickedFirstDigit = 1;					
                     PictureBox8.Hide();
                     PictureBox11.Hide();
                     PictureBox14.Hide();
@@ -440,7 +440,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                     PictureBox5.Show();
 				} else {
 					if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox1.SelectedItem, 2, false)) {
-                        W = 2;						
+                        PickedFirstDigit = 2;						
                         PictureBox5.Hide();
                         PictureBox11.Hide();
                         PictureBox14.Hide();
@@ -453,7 +453,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                         PictureBox8.Show();
 					} else {
 						if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox1.SelectedItem, 3, false)) {
-                            W = 3;							
+                            PickedFirstDigit = 3;							
                             PictureBox5.Hide();
                             PictureBox8.Hide();
                             PictureBox14.Hide();
@@ -466,7 +466,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                             PictureBox11.Show();
 						} else {
 							if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox1.SelectedItem, 4, false)) {
-                                W = 4;								
+                                PickedFirstDigit = 4;								
                                 PictureBox5.Hide();
                                 PictureBox8.Hide();
                                 PictureBox11.Hide();
@@ -479,7 +479,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                                 PictureBox14.Show();
 							} else {
 								if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox1.SelectedItem, 5, false)) {
-                                    W = 5;									
+                                    PickedFirstDigit = 5;									
                                     PictureBox5.Hide();
                                     PictureBox8.Hide();
                                     PictureBox11.Hide();
@@ -492,7 +492,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                                     PictureBox17.Show();
 								} else {
 									if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox1.SelectedItem, 6, false)) {
-                                        W = 6;										
+                                        PickedFirstDigit = 6;										
                                         PictureBox5.Hide();
                                         PictureBox8.Hide();
                                         PictureBox11.Hide();
@@ -505,7 +505,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                                         PictureBox20.Show();
 									} else {
 										if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox1.SelectedItem, 7, false)) {
-                                            W = 7;											
+                                            PickedFirstDigit = 7;											
                                             PictureBox5.Hide();
                                             PictureBox8.Hide();
                                             PictureBox11.Hide();
@@ -518,7 +518,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                                             PictureBox23.Show();
 										} else {
 											if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox1.SelectedItem, 8, false)) {
-                                                W = 8;												
+                                                PickedFirstDigit = 8;												
                                                 PictureBox5.Hide();
                                                 PictureBox8.Hide();
                                                 PictureBox11.Hide();
@@ -531,7 +531,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                                                 PictureBox26.Show();
 											} else {
 												if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox1.SelectedItem, 9, false)) {
-                                                    W = 9;													
+                                                    PickedFirstDigit = 9;													
                                                     PictureBox5.Hide();
                                                     PictureBox8.Hide();
                                                     PictureBox11.Hide();
@@ -557,7 +557,7 @@ public partial class Form1 : System.Windows.Forms.Form {
 		{
 			
 			if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox2.SelectedItem, 0, false)) {
-                X = checked(W * L + 0);
+                PickedFirstTwoDigits = checked(PickedFirstDigit * Ten + 0);
                 PictureBox6.Hide();
                 PictureBox9.Hide();
                 PictureBox12.Hide();
@@ -570,7 +570,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                 this.PictureBox3.Show();
 			} else {
 				if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox2.SelectedItem, 1, false)) {
-                    X = checked(W * L + 1);
+                    PickedFirstTwoDigits = checked(PickedFirstDigit * Ten + 1);
                     PictureBox9.Hide();
                     PictureBox12.Hide();
                     PictureBox15.Hide();
@@ -583,7 +583,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                     PictureBox6.Show();
 				} else {
 					if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox2.SelectedItem, 2, false)) {
-                        X = checked(W * L + 2);
+                        PickedFirstTwoDigits = checked(PickedFirstDigit * Ten + 2);
                         PictureBox6.Hide();
                         PictureBox12.Hide();
                         PictureBox15.Hide();
@@ -596,7 +596,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                         PictureBox9.Show();
 					} else {
 						if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox2.SelectedItem, 3, false)) {
-                            X = checked(W * L + 3);
+                            PickedFirstTwoDigits = checked(PickedFirstDigit * Ten + 3);
                             PictureBox6.Hide();
                             PictureBox9.Hide();
                             PictureBox15.Hide();
@@ -609,7 +609,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                             PictureBox12.Show();
 						} else {
 							if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox2.SelectedItem, 4, false)) {
-                                X = checked(W * L + 4);
+                                PickedFirstTwoDigits = checked(PickedFirstDigit * Ten + 4);
                                 PictureBox3.Hide();
                                 PictureBox6.Hide();
                                 PictureBox9.Hide();
@@ -622,7 +622,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                                 PictureBox15.Show();
 							} else {
 								if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox2.SelectedItem, 5, false)) {
-                                    X = checked(W * L + 5);
+                                    PickedFirstTwoDigits = checked(PickedFirstDigit * Ten + 5);
                                     PictureBox6.Hide();
                                     PictureBox9.Hide();
                                     PictureBox12.Hide();
@@ -635,7 +635,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                                     PictureBox18.Show();
 								} else {
 									if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox2.SelectedItem, 6, false)) {
-                                        X = checked(W * L + 6);
+                                        PickedFirstTwoDigits = checked(PickedFirstDigit * Ten + 6);
                                         PictureBox6.Hide();
                                         PictureBox9.Hide();
                                         PictureBox12.Hide();
@@ -648,7 +648,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                                         PictureBox21.Show();
 									} else {
 										if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox2.SelectedItem, 7, false)) {
-                                            X = checked(W * L + 7);
+                                            PickedFirstTwoDigits = checked(PickedFirstDigit * Ten + 7);
                                             PictureBox6.Hide();
                                             PictureBox9.Hide();
                                             PictureBox12.Hide();
@@ -661,7 +661,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                                             PictureBox24.Show();
 										} else {
 											if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox2.SelectedItem, 8, false)) {
-                                                X = checked(W * L + 8);
+                                                PickedFirstTwoDigits = checked(PickedFirstDigit * Ten + 8);
                                                 PictureBox6.Hide();
                                                 PictureBox9.Hide();
                                                 PictureBox12.Hide();
@@ -674,7 +674,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                                                 PictureBox27.Show();
 											} else {
 												if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox2.SelectedItem, 9, false)) {
-                                                    X = checked(W * L + 9);
+                                                    PickedFirstTwoDigits = checked(PickedFirstDigit * Ten + 9);
                                                     PictureBox6.Hide();
                                                     PictureBox9.Hide();
                                                     PictureBox12.Hide();
@@ -700,7 +700,7 @@ public partial class Form1 : System.Windows.Forms.Form {
 		{
 			
 			if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox3.SelectedItem, 0, false)) {
-                Y = checked(X * 1);
+                PickedResistance = checked(PickedFirstTwoDigits * 1);
                 PictureBox7.Hide();
                 PictureBox10.Hide();
                 PictureBox13.Hide();
@@ -713,7 +713,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                 this.PictureBox4.Show();
 			} else {
 				if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox3.SelectedItem, 1, false)) {
-                    Y = checked(X * this.L);
+                    PickedResistance = checked(PickedFirstTwoDigits * this.Ten);
                     PictureBox10.Hide();
                     PictureBox13.Hide();
                     PictureBox16.Hide();
@@ -726,7 +726,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                     PictureBox7.Show();
 				} else {
 					if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox3.SelectedItem, 2, false)) {
-                        Y = checked(X * 100);
+                        PickedResistance = checked(PickedFirstTwoDigits * 100);
                         PictureBox7.Hide();
                         PictureBox13.Hide();
                         PictureBox16.Hide();
@@ -739,7 +739,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                         PictureBox10.Show();
 					} else {
 						if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox3.SelectedItem, 3, false)) {
-                            Y = checked(X * 1000);
+                            PickedResistance = checked(PickedFirstTwoDigits * 1000);
                             PictureBox7.Hide();
                             PictureBox10.Hide();
                             PictureBox16.Hide();
@@ -752,7 +752,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                             PictureBox13.Show();
 						} else {
 							if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox3.SelectedItem, 4, false)) {
-                                Y = checked(X * 10000);
+                                PickedResistance = checked(PickedFirstTwoDigits * 10000);
                                 PictureBox7.Hide();
                                 PictureBox10.Hide();
                                 PictureBox13.Hide();
@@ -766,7 +766,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                                 PictureBox16.Show();
 							} else {
 								if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox3.SelectedItem, 5, false)) {
-                                    Y = checked(X * 100000);
+                                    PickedResistance = checked(PickedFirstTwoDigits * 100000);
                                     PictureBox7.Hide();
                                     PictureBox10.Hide();
                                     PictureBox13.Hide();
@@ -780,7 +780,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                                     PictureBox19.Show();
 								} else {
 									if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox3.SelectedItem, 6, false)) {
-                                        Y = checked(X * 1000000);
+                                        PickedResistance = checked(PickedFirstTwoDigits * 1000000);
                                         PictureBox7.Hide();
                                         PictureBox10.Hide();
                                         PictureBox13.Hide();
@@ -794,7 +794,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                                         PictureBox22.Show();
 									} else {
 										if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox3.SelectedItem, 7, false)) {
-                                            Y = checked(X * 10000000);
+                                            PickedResistance = checked(PickedFirstTwoDigits * 10000000);
                                             PictureBox7.Hide();
                                             PictureBox10.Hide();
                                             PictureBox13.Hide();
@@ -807,7 +807,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                                             PictureBox25.Show();
 										} else {
 											if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox3.SelectedItem, 8, false)) {
-                                                Y = Convert.ToDouble(X * Q);
+                                                PickedResistance = Convert.ToDouble(PickedFirstTwoDigits * GrayMultiplier);
                                                 PictureBox7.Hide();
                                                 PictureBox10.Hide();
                                                 PictureBox13.Hide();
@@ -820,7 +820,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                                                 PictureBox28.Show();
 											} else {
 												if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox3.SelectedItem, 9, false)) {
-                                                    Y = Convert.ToDouble(X * R);
+                                                    PickedResistance = Convert.ToDouble(PickedFirstTwoDigits * WhiteMultiplier);
                                                     PictureBox7.Hide();
                                                     PictureBox10.Hide();
                                                     PictureBox13.Hide();
@@ -844,10 +844,10 @@ public partial class Form1 : System.Windows.Forms.Form {
 		}
 		private void Button34_Click_1(object sender, System.EventArgs e)
 		{
-		 // X and Y are worked out when their own box changes; work them out again from the boxes as they stand now
+		 // the first two digits and the value are worked out when their own box changes; work them out again from the boxes as they stand now
 		 this.ComboBox2_SelectedIndexChanged(sender, e);
 		 this.ComboBox3_SelectedIndexChanged(sender, e);
-		 this.TextBox3.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Y);
+		 this.TextBox3.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(PickedResistance);
 		}
 		
 	
@@ -855,164 +855,164 @@ public partial class Form1 : System.Windows.Forms.Form {
 		
 		private void Button1_Click_1(object sender, System.EventArgs e)
 		{
-		  N = 0;
+		  FirstBand = 0;
 		  this.PictureBox2.Show();
 		}
 		private void Button2_Click_1(object sender, System.EventArgs e)
 		{
 		
-		  N = 1;
+		  FirstBand = 1;
 		  this.PictureBox5.Show();
 		}
 		private void Button3_Click_1(object sender, System.EventArgs e)
 		{
 		
-		  N = 2;
+		  FirstBand = 2;
 		  this.PictureBox8.Show();
 		}
 		private void Button4_Click_1(object sender, System.EventArgs e)
 		{
 		
-		  N = 3;
+		  FirstBand = 3;
 		  this.PictureBox11.Show();
 		}
 		private void Button9_Click_1(object sender, System.EventArgs e)
 		{
-		  N = 4;
+		  FirstBand = 4;
 		  this.PictureBox14.Show();
 		}
 		private void Button5_Click_1(object sender, System.EventArgs e)
 		{
-		 N = 5;
+		 FirstBand = 5;
 		  this.PictureBox17.Show();
 		}
 		private void Button6_Click_1(object sender, System.EventArgs e)
 		{
-		 N = 6;
+		 FirstBand = 6;
 		  this.PictureBox20.Show();
 		}
 		private void Button7_Click_1(object sender, System.EventArgs e)
 		{
-		  N = 7;
+		  FirstBand = 7;
 		  this.PictureBox23.Show();
 		}
 		private void Button8_Click_1(object sender, System.EventArgs e)
 		{
-		  N = 8;
+		  FirstBand = 8;
 		  this.PictureBox26.Show();
 		}
 		private void Button10_Click_1(object sender, System.EventArgs e)
 		{
-		  N = 9;
+		  FirstBand = 9;
 		  this.PictureBox29.Show();
 		}
 		private void Button20_Click_1(object sender, System.EventArgs e)
 		{
-			this.O = (checked(this.N * this.L + 0));
+			this.FirstTwoBands = (checked(this.FirstBand * this.Ten + 0));
             this.PictureBox3.Show();
 		}
 		private void Button19_Click_1(object sender, System.EventArgs e)
 		{
-			this.O = (checked(this.N * this.L + 1));
+			this.FirstTwoBands = (checked(this.FirstBand * this.Ten + 1));
             this.PictureBox6.Show();
 		}
 		private void Button18_Click_1(object sender, System.EventArgs e)
 		{
-			this.O = (checked(this.N * this.L + 2));
+			this.FirstTwoBands = (checked(this.FirstBand * this.Ten + 2));
             this.PictureBox9.Show();
 		}
 		private void Button17_Click_1(object sender, System.EventArgs e)
 		{
-			this.O = (checked(this.N * this.L + 3));
+			this.FirstTwoBands = (checked(this.FirstBand * this.Ten + 3));
             this.PictureBox12.Show();
 		}
 		private void Button12_Click_1(object sender, System.EventArgs e)
 		{
-			this.O = (checked(this.N * this.L + 4));
+			this.FirstTwoBands = (checked(this.FirstBand * this.Ten + 4));
             this.PictureBox15.Show();
 		}
 		private void Button16_Click_1(object sender, System.EventArgs e)
 		{
-			this.O = (checked(this.N * this.L + 5));
+			this.FirstTwoBands = (checked(this.FirstBand * this.Ten + 5));
             this.PictureBox18.Show();
 		}
 		private void Button15_Click_1(object sender, System.EventArgs e)
 		{
-			this.O = (checked(this.N * this.L + 6));
+			this.FirstTwoBands = (checked(this.FirstBand * this.Ten + 6));
             this.PictureBox21.Show();
 		}
 		private void Button14_Click_1(object sender, System.EventArgs e)
 		{
-			this.O = (checked(this.N * this.L + 7));
+			this.FirstTwoBands = (checked(this.FirstBand * this.Ten + 7));
             this.PictureBox24.Show();
 		}
 		private void Button13_Click_1(object sender, System.EventArgs e)
 		{
-			this.O = (checked(this.N * this.L + 8));
+			this.FirstTwoBands = (checked(this.FirstBand * this.Ten + 8));
             this.PictureBox27.Show();
 		}
 		private void Button11_Click_1(object sender, System.EventArgs e)
 		{
-			this.O = (checked(this.N * this.L + 9));
+			this.FirstTwoBands = (checked(this.FirstBand * this.Ten + 9));
             this.PictureBox30.Show();
 		}
 		private void Button30_Click_1(object sender, System.EventArgs e)
 		{
-            this.M = 1;
+            this.Multiplier = 1;
             this.PictureBox4.Show();
 		}
 		private void Button29_Click_1(object sender, System.EventArgs e)
 		{
-            this.M = this.L;
+            this.Multiplier = this.Ten;
             this.PictureBox7.Show();
 		}
 		private void Button28_Click_1(object sender, System.EventArgs e)
 		{
-            this.M = 100;
+            this.Multiplier = 100;
             this.PictureBox10.Show();
 		}
 		private void Button27_Click_1(object sender, System.EventArgs e)
 		{
-            this.M = 1000;
+            this.Multiplier = 1000;
             this.PictureBox13.Show();
 		}
 		private void Button22_Click_1(object sender, System.EventArgs e)
 		{
-            this.M = 10000;
+            this.Multiplier = 10000;
             this.PictureBox16.Show();
 		}
 		private void Button26_Click_1(object sender, System.EventArgs e)
 		{
-            this.M = 100000;
+            this.Multiplier = 100000;
             this.PictureBox19.Show();
 		}
 		private void Button25_Click_1(object sender, System.EventArgs e)
 		{
-            this.M = 1000000;
+            this.Multiplier = 1000000;
             this.PictureBox22.Show();
 		}
 		private void Button24_Click_1(object sender, System.EventArgs e)
 		{
-            this.M = 10000000;
+            this.Multiplier = 10000000;
             this.PictureBox25.Show();
 		}
 		private void Button23_Click_1(object sender, System.EventArgs e)
 		{
-            this.M = this.Q;
+            this.Multiplier = this.GrayMultiplier;
             this.PictureBox28.Show();
 		}
 		private void Button21_Click_1(object sender, System.EventArgs e)
 		{
-            this.M = this.R;
+            this.Multiplier = this.WhiteMultiplier;
             this.PictureBox31.Show();
 		}
 		
 		private void Button52_Click_1(object sender, System.EventArgs e)
 		{
-		 // the first two bands may have changed since the multiplier was chosen; O % L is the 2nd band's digit
-		 this.O = (checked(this.N * this.L + this.O % this.L));
-		 this.S = this.O * this.M;
-		 this.TextBox1.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(S);
+		 // the first two bands may have changed since the multiplier was chosen; FirstTwoBands % Ten is the 2nd band's digit
+		 this.FirstTwoBands = (checked(this.FirstBand * this.Ten + this.FirstTwoBands % this.Ten));
+		 this.Resistance = this.FirstTwoBands * this.Multiplier;
+		 this.TextBox1.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Resistance);
 		 Label15.Text = "Ω";
 		}
 		
