@@ -559,71 +559,71 @@ namespace WindowsApplication1
 
         private void Button35_Click_1(object sender, EventArgs e)
         {
-            int firstStep;
+            int emptyPair;
             if (Operators.CompareString(TextBox4.Text, "", false) == 0 && Operators.CompareString(TextBox5.Text, "", false) == 0)
             {
-                firstStep = 0;
+                emptyPair = 0;
             }
             else if (Operators.CompareString(TextBox4.Text, "", false) == 0 && Operators.CompareString(TextBox6.Text, "", false) == 0)
             {
-                firstStep = 1;
+                emptyPair = 1;
             }
             else if (Operators.CompareString(TextBox4.Text, "", false) == 0 && Operators.CompareString(TextBox7.Text, "", false) == 0)
             {
-                firstStep = 2;
+                emptyPair = 2;
             }
             else if (Operators.CompareString(TextBox5.Text, "", false) == 0 && Operators.CompareString(TextBox6.Text, "", false) == 0)
             {
-                firstStep = 3;
+                emptyPair = 3;
             }
             else if (Operators.CompareString(TextBox5.Text, "", false) == 0 && Operators.CompareString(TextBox7.Text, "", false) == 0)
             {
-                firstStep = 4;
+                emptyPair = 4;
             }
             else if (Operators.CompareString(TextBox6.Text, "", false) == 0 && Operators.CompareString(TextBox7.Text, "", false) == 0)
             {
-                firstStep = 5;
+                emptyPair = 5;
             }
             else
             {
-                firstStep = 0;
+                emptyPair = 0;
             }
-            if (firstStep == 0)
+            if (emptyPair == 0)
             {
                 TextBox4.Text = Conversions.ToString(Math.Sqrt(Conversions.ToDouble(TextBox7.Text) * Conversions.ToDouble(TextBox6.Text)));
                 TextBox5.Text = Conversions.ToString(Math.Sqrt(Conversions.ToDouble(TextBox7.Text) / Conversions.ToDouble(TextBox6.Text)));
                 TextBox4.ReadOnly = true;
                 TextBox5.ReadOnly = true;
             }
-            if (firstStep == 1)
+            if (emptyPair == 1)
             {
                 TextBox4.Text = Conversions.ToString(Conversions.ToDouble(TextBox7.Text) / Conversions.ToDouble(TextBox5.Text));
                 TextBox6.Text = Conversions.ToString(Conversions.ToDouble(TextBox7.Text) / Math.Pow(Conversions.ToDouble(TextBox5.Text), 2.0));
                 TextBox4.ReadOnly = true;
                 TextBox6.ReadOnly = true;
             }
-            if (firstStep == 2)
+            if (emptyPair == 2)
             {
                 TextBox4.Text = Conversions.ToString(Conversions.ToDouble(TextBox6.Text) * Conversions.ToDouble(TextBox5.Text));
                 TextBox7.Text = Conversions.ToString(Conversions.ToDouble(TextBox6.Text) * Math.Pow(Conversions.ToDouble(TextBox5.Text), 2.0));
                 TextBox4.ReadOnly = true;
                 TextBox7.ReadOnly = true;
             }
-            if (firstStep == 3)
+            if (emptyPair == 3)
             {
                 TextBox5.Text = Conversions.ToString(Conversions.ToDouble(TextBox7.Text) / Conversions.ToDouble(TextBox4.Text));
                 TextBox6.Text = Conversions.ToString(Math.Pow(Conversions.ToDouble(TextBox4.Text), 2.0) / Conversions.ToDouble(TextBox7.Text));
                 TextBox5.ReadOnly = true;
                 TextBox6.ReadOnly = true;
             }
-            if (firstStep == 4)
+            if (emptyPair == 4)
             {
                 TextBox5.Text = Conversions.ToString(Conversions.ToDouble(TextBox4.Text) / Conversions.ToDouble(TextBox6.Text));
                 TextBox7.Text = Conversions.ToString(Math.Pow(Conversions.ToDouble(TextBox4.Text), 2.0) / Conversions.ToDouble(TextBox6.Text));
                 TextBox5.ReadOnly = true;
                 TextBox7.ReadOnly = true;
             }
-            if (firstStep == 5)
+            if (emptyPair == 5)
             {
                 TextBox6.Text = Conversions.ToString(Conversions.ToDouble(TextBox4.Text) / Conversions.ToDouble(TextBox5.Text));
                 TextBox7.Text = Conversions.ToString(Conversions.ToDouble(TextBox4.Text) * Conversions.ToDouble(TextBox5.Text));
