@@ -469,7 +469,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox3.SelectedItem, 8, false))
             {
-                PickedResistance = Convert.ToDouble(GrayMultiplier * PickedFirstTwoDigits);
+                PickedResistance = GrayMultiplier * PickedFirstTwoDigits;
                 PictureBox7.Hide();
                 PictureBox10.Hide();
                 PictureBox13.Hide();
@@ -483,7 +483,7 @@ namespace WindowsApplication1
             }
             else if (Operators.ConditionalCompareObjectEqual(ComboBox3.SelectedItem, 9, false))
             {
-                PickedResistance = Convert.ToDouble(WhiteMultiplier * PickedFirstTwoDigits);
+                PickedResistance = WhiteMultiplier * PickedFirstTwoDigits;
                 PictureBox7.Hide();
                 PictureBox10.Hide();
                 PictureBox13.Hide();

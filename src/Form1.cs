@@ -148,12 +148,12 @@ public partial class Form1 : System.Windows.Forms.Form {
 		}
 		private void Button23_Click(object sender, System.EventArgs e)
 		{
-            this.Resistance = Convert.ToDouble(this.FirstTwoBands * GrayMultiplier);
+            this.Resistance = this.FirstTwoBands * GrayMultiplier;
             this.PictureBox28.Show();
 		}
 		private void Button21_Click(object sender, System.EventArgs e)
 		{
-            this.Resistance = Convert.ToDouble(this.FirstTwoBands * WhiteMultiplier);
+            this.Resistance = this.FirstTwoBands * WhiteMultiplier;
             this.PictureBox31.Show();
 		}
 		private void Button50_Click(object sender, System.EventArgs e)
@@ -807,7 +807,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                                             PictureBox25.Show();
 										} else {
 											if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox3.SelectedItem, 8, false)) {
-                                                PickedResistance = Convert.ToDouble(PickedFirstTwoDigits * GrayMultiplier);
+                                                PickedResistance = PickedFirstTwoDigits * GrayMultiplier;
                                                 PictureBox7.Hide();
                                                 PictureBox10.Hide();
                                                 PictureBox13.Hide();
@@ -820,7 +820,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                                                 PictureBox28.Show();
 											} else {
 												if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.ComboBox3.SelectedItem, 9, false)) {
-                                                    PickedResistance = Convert.ToDouble(PickedFirstTwoDigits * WhiteMultiplier);
+                                                    PickedResistance = PickedFirstTwoDigits * WhiteMultiplier;
                                                     PictureBox7.Hide();
                                                     PictureBox10.Hide();
                                                     PictureBox13.Hide();
